@@ -1,0 +1,6 @@
+namespace BackOfficeSDK
+{
+    public class Account
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BackOfficeSDK
+{
+    public enum BackOfficeErrors
+    {
+        InvalidDorberoIdToke,
+        InvalidFacebookToken,
+        ServiceAlreadyLinkedToAnotherUser
+    }
+}

@@ -1,0 +1,7 @@
+namespace BackOfficeSDK
+{
+    public class ClientError
+    {
+        public int code;
+    }
+}

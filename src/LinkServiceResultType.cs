@@ -1,0 +1,12 @@
+namespace BackOfficeSDK
+{
+    public enum LinkServiceResultType
+    {
+        Success,
+        NetworkError,
+        DorberoIdTokenExpired,
+        FacebookTokenIsNotValid,
+        ServiceAlreadyLinkedToAnotherUser,
+        InternalServerError
+    }
+}

@@ -1,0 +1,7 @@
+namespace BackOfficeSDK
+{
+    public class ServerResponse<T>
+    {
+        public ClientError internalClientError;
+    }
+}
