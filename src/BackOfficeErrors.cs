@@ -2,7 +2,7 @@ namespace BackOfficeSDK
 {
     public enum BackOfficeErrors
     {
-        InvalidDorberoIdToke,
+        InvalidDorberoIdToken,
         InvalidFacebookToken,
         ServiceAlreadyLinkedToAnotherUser
     }

@@ -33,7 +33,7 @@ namespace BackOfficeSDK
                 { 
                     // An invalid Dorbero ID token is reported to callers as expired, not as
                     // invalid.
-                    case (int) BackOfficeErrors.InvalidDorberoIdToke: 
+                    case (int) BackOfficeErrors.InvalidDorberoIdToken: 
                     {
                        errorType = LinkServiceResultType.DorberoIdTokenExpired;
                         break; 

@@ -20,7 +20,7 @@ namespace BackOfficeSDK
 
         [Theory]
         [InlineData(null, LinkServiceResultType.NetworkError)]
-        [InlineData((int)BackOfficeErrors.InvalidDorberoIdToke, LinkServiceResultType.DorberoIdTokenExpired)]
+        [InlineData((int)BackOfficeErrors.InvalidDorberoIdToken, LinkServiceResultType.DorberoIdTokenExpired)]
         [InlineData((int)BackOfficeErrors.InvalidFacebookToken, LinkServiceResultType.FacebookTokenIsNotValid)]
         [InlineData((int)BackOfficeErrors.ServiceAlreadyLinkedToAnotherUser, LinkServiceResultType.ServiceAlreadyLinkedToAnotherUser)]
         [InlineData(999, LinkServiceResultType.InternalServerError)]
